@@ -1,0 +1,8 @@
+namespace ZaldaTra.Model
+{
+    public class AppSettings
+    {
+        public string SentryDSN;
+        public string DefaultChannel;
+    }
+}

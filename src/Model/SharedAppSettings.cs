@@ -1,0 +1,7 @@
+namespace ZaldaTra.Model
+{
+    class SharedAppSettings
+    {
+        public static AppSettings ApplicationSettings { get; set; }
+    }
+}
