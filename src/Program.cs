@@ -102,7 +102,7 @@ Usage: ZaldaTra.exe <channel-url> [options]
                 return;
             }
 
-            if (args.Length == 1 && args[0] == "-h" || args[0] == "\\h" || args[0] == "--help" || args[0] == "/h")
+            if (args.Length == 1 && args[0] == "-h" || args[0] == "\\h" || args[0] == "--help" || args[0] == "/?")
             {
                 Console.WriteLine(Help);
                 return;

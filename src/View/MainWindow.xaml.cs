@@ -12,6 +12,7 @@ namespace ZaldaTra.View
             InitializeComponent();
             StateChanged += OnWindowStateChanged;
             DataContext = new MainWindowViewModel();
+            ((MainWindowViewModel)DataContext).InstallCompleted += (sender, e) => Close();
         }
 
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
@@ -31,6 +32,12 @@ namespace ZaldaTra.View
         private void MinimizeSetupOnClick(object sender, RoutedEventArgs e)
         {
             WindowState = WindowState.Minimized;
+        }
+
+        private void CopyExceptionOnClick(object sender, MouseButtonEventArgs e)
+        {
+            Clipboard.SetText(((MainWindowViewModel)DataContext).ExceptionText);
+            e.Handled = true;
         }
     }
 }
