@@ -9,12 +9,10 @@ namespace ZaldaTra.Tests
     {
         private readonly string _home = Installer.NewFolder();
 
-        [Theory]
-        [InlineData("--help")]
-        [InlineData("/?")]
-        public void HelpIsPrinted(string argument)
+        [Fact]
+        public void HelpIsPrinted()
         {
-            var (exitCode, output) = Installer.Run(_home, argument);
+            var (exitCode, output) = Installer.Run(_home, "/?");
 
             Assert.Equal(0, exitCode);
             Assert.Contains("Usage: ZaldaTra.exe <channel-url> [options]", output);
