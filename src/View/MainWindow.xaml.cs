@@ -36,8 +36,11 @@ namespace ZaldaTra.View
 
         private void CopyExceptionOnClick(object sender, MouseButtonEventArgs e)
         {
-            Clipboard.SetText(((MainWindowViewModel)DataContext).ExceptionText);
-            e.Handled = true;
+            if (((MainWindowViewModel)DataContext).ExceptionText is string exceptionText)
+            {
+                Clipboard.SetText(exceptionText);
+                e.Handled = true;
+            }
         }
     }
 }

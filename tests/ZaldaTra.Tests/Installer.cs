@@ -74,12 +74,11 @@ namespace ZaldaTra.Tests
 
         /// <summary>
         /// Whether the installed player was started: the stand-in writes started.txt beside itself.
-        /// Waits for it to end too, since a running player stops the next install.
         /// </summary>
         public static bool PlayerStarted(string appDirectory)
         {
             var started = Path.Combine(appDirectory, "started.txt");
-            for (var i = 0; i < 50 && (!File.Exists(started) || Process.GetProcessesByName("CyvoLioIntegrator").Length > 0); i++)
+            for (var i = 0; i < 50 && !File.Exists(started); i++)
             {
                 Thread.Sleep(100);
             }

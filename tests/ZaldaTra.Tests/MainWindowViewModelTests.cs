@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Threading;
@@ -75,6 +76,30 @@ namespace ZaldaTra.Tests
             Assert.Contains(channel, viewModel.ExceptionText);
             Assert.False(viewModel.IsInstalling);
             Assert.True(viewModel.InstallCommand.CanExecute(null));
+        }
+
+        [Fact]
+        public async Task RunningPlayerStopsInstall()
+        {
+            // Mono finds a native process by its file name, so a copy of sleep stands for the running player.
+            var player = Path.Combine(Installer.NewFolder(), "CyvoLioIntegrator");
+            File.Copy("/bin/sleep", player);
+            using var process = Process.Start(new ProcessStartInfo(player, "30") { UseShellExecute = false });
+            try
+            {
+                var viewModel = new MainWindowViewModel();
+
+                await Install(viewModel, Installer.MakeChannel());
+
+                Assert.Equal("The application cannot be installed because it is currently running.", viewModel.ErrorMessage);
+                Assert.False(Directory.Exists(Path.Combine(_localAppData, "cyvolio")));
+                Assert.True(viewModel.InstallCommand.CanExecute(null));
+            }
+            finally
+            {
+                process.Kill();
+                process.WaitForExit();
+            }
         }
 
         [Theory]
