@@ -73,7 +73,7 @@ Usage: ZaldaTra.exe <channel-url> [options]
         private static async Task ParseArguments(string[] args)
         {
             var standardOutput = new StreamWriter(Console.OpenStandardOutput());
-            var standardError = new StreamWriter(Console.OpenStandardError());
+            var standardError = new StreamWriter(Console.OpenStandardError()) { AutoFlush = true };
 
             if (args.Length > 2)
             {
@@ -96,13 +96,13 @@ Usage: ZaldaTra.exe <channel-url> [options]
                 }
             }
 
-            if (args.Length == 1 && args[0] == "-s" || args[0] == "\\s" || args[0] == "--silent")
+            if (args.Length == 1 && (args[0] == "-s" || args[0] == "\\s" || args[0] == "--silent"))
             {
                 await InstallPlatform(SharedAppSettings.ApplicationSettings.DefaultChannel, standardOutput, standardError);
                 return;
             }
 
-            if (args.Length == 1 && args[0] == "-h" || args[0] == "\\h" || args[0] == "--help" || args[0] == "/?")
+            if (args.Length == 1 && (args[0] == "-h" || args[0] == "\\h" || args[0] == "--help" || args[0] == "/?"))
             {
                 Console.WriteLine(Help);
                 return;

@@ -65,7 +65,7 @@ namespace ZaldaTra.Model.Services
 
         private static void SetUninstallAppIcon(string iconPath)
         {
-            var key = Registry.CurrentUser.OpenSubKey(UninstallRegistryPath, writable: true);
+            using var key = Registry.CurrentUser.OpenSubKey(UninstallRegistryPath, writable: true);
             key.SetValue("DisplayIcon", iconPath);
         }
     }

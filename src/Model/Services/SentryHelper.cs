@@ -13,7 +13,7 @@ namespace ZaldaTra.Model.Services
             var executingAssembly = Assembly.GetExecutingAssembly();
             var version = executingAssembly.GetName().Version.ToString();
 
-            exception.Data.Add("Version", version);
+            exception.Data["Version"] = version;
 
             SentrySdk.CaptureException(exception);
         }
