@@ -82,7 +82,7 @@ Usage: ZaldaTra.exe <channel-url> [options]
 
                 Console.WriteLine("Invalid number of arguments.");
                 Console.WriteLine(Help);
-                ExitApp(1);
+                ExitApp(BadArgumentsErrorCode);
                 return;
             }
 
@@ -119,7 +119,7 @@ Usage: ZaldaTra.exe <channel-url> [options]
 
             Console.WriteLine("Invalid arguments.");
             Console.WriteLine(Help);
-            ExitApp(1);
+            ExitApp(BadArgumentsErrorCode);
             return;
         }
 
@@ -152,7 +152,7 @@ Usage: ZaldaTra.exe <channel-url> [options]
                 standardError?.WriteLine("Installation error: " + exception.Message);
 
                 WindowsEventLogHelper.LogError($"Installation error: {exception}");
-                ExitApp(2);
+                ExitApp(InstallErrorCode);
             }
             finally
             {
