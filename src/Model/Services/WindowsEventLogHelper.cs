@@ -8,10 +8,10 @@ namespace ZaldaTra.Model.Services
         private static readonly string AppName = Assembly.GetExecutingAssembly().GetName().Name;
 
         private const string SourceName = "Application";
-        private const int InfoLevelId = 101;
+        private const int InfoEventId = 101;
         private const int InfoCategory = 1;
 
-        private const int ErrorLevelId = 102;
+        private const int ErrorEventId = 102;
         private const int ErrorCategory = 2;
 
         public static void LogInfo(string message)
@@ -19,7 +19,7 @@ namespace ZaldaTra.Model.Services
             using (EventLog eventLog = new EventLog(SourceName))
             {
                 eventLog.Source = SourceName;
-                eventLog.WriteEntry($"{AppName}: {message}", EventLogEntryType.Information, InfoLevelId, InfoCategory);
+                eventLog.WriteEntry($"{AppName}: {message}", EventLogEntryType.Information, InfoEventId, InfoCategory);
             }
         }
 
@@ -28,7 +28,7 @@ namespace ZaldaTra.Model.Services
             using (EventLog eventLog = new EventLog(SourceName))
             {
                 eventLog.Source = SourceName;
-                eventLog.WriteEntry($"{AppName}: {message}", EventLogEntryType.Error, ErrorLevelId, ErrorCategory);
+                eventLog.WriteEntry($"{AppName}: {message}", EventLogEntryType.Error, ErrorEventId, ErrorCategory);
             }
         }
 
@@ -37,7 +37,7 @@ namespace ZaldaTra.Model.Services
             using (EventLog eventLog = new EventLog(SourceName))
             {
                 eventLog.Source = SourceName;
-                eventLog.WriteEntry($"{AppName}: {message}", EventLogEntryType.Warning, ErrorLevelId, ErrorCategory);
+                eventLog.WriteEntry($"{AppName}: {message}", EventLogEntryType.Warning, ErrorEventId, ErrorCategory);
             }
         }
     }
